@@ -50,4 +50,8 @@ namespace POGLauncher
             Console.WriteLine("here!");
         }
     }
+
+    enum LauncherStatus
+    {
+    }
 }

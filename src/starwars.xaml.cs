@@ -31,10 +31,7 @@ namespace POGLauncher
         {
             InitializeComponent();
             
-            // Paths are resolved against the process working folder, not the executable's folder,
-            // so launching from a shortcut with another start-in folder points every path
-            // elsewhere.
-            rootPath = Directory.GetCurrentDirectory();
+            rootPath = AppContext.BaseDirectory;
             versionFile = Path.Combine(rootPath, "TF3Version.txt");
             gameZip = Path.Combine(rootPath, "Build.zip");
             // The executable sits inside the game folder that gamePath names.
